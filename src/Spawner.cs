@@ -1,0 +1,46 @@
+using System;
+using UnityEngine;
+using Random = UnityEngine.Random;
+
+[Serializable]
+public class spawner : MonoBehaviour
+{
+	public Transform asteroid;
+	public float enemyMovementSpeed;
+	public int spawnTime;
+	public int time;
+
+	public spawner()
+	{
+		enemyMovementSpeed = 0.2F;
+		spawnTime = 1;
+		time = 1;
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+		time++;
+		// Spawns every spawnTime times 100 frames; a spawnTime of zero makes this a division by
+		// zero.
+		if ((time % (spawnTime * 100)) == 0) ZombieSpawner();
+	}
+
+	public virtual void ZombieSpawner()
+	{
+		// The upper bound is exclusive for ints, so x runs from -8 to 7 and y from -4 to 3.
+		int num = Random.Range(- 8, 8);
+		int num2 = Random.Range(- 4, 4);
+		UnityEngine.Object.Instantiate((UnityEngine.Object) asteroid, new Vector3(num,
+			    num2,
+			    0),
+			transform.rotation);
+	}
+
+	public virtual new void Main()
+	{
+	}
+}
