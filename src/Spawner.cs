@@ -34,10 +34,7 @@ public class spawner : MonoBehaviour
 		// The upper bound is exclusive for ints, so x runs from -8 to 7 and y from -4 to 3.
 		int num = Random.Range(- 8, 8);
 		int num2 = Random.Range(- 4, 4);
-		UnityEngine.Object.Instantiate((UnityEngine.Object) asteroid, new Vector3(num,
-			    num2,
-			    0),
-			transform.rotation);
+		Instantiate(asteroid, new Vector3(num, num2, 0), transform.rotation);
 	}
 
 	public virtual new void Main()

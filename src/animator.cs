@@ -20,7 +20,7 @@ public class animator : MonoBehaviour
 		timer--;
 		// Counts frames, not seconds, so at 60 fps the default 85 lasts about 1.4 s; checking only
 		// == 0 means a timer started at zero or below never fires.
-		if (timer == 0) UnityEngine.Object.Destroy((UnityEngine.Object) gameObject);
+		if (timer == 0) Destroy(gameObject);
 	}
 
 	public virtual new void Main()
