@@ -32,9 +32,9 @@ public class spawner : MonoBehaviour
 	public virtual void ZombieSpawner()
 	{
 		// The upper bound is exclusive for ints, so x runs from -8 to 7 and y from -4 to 3.
-		int num = Random.Range(- 8, 8);
-		int num2 = Random.Range(- 4, 4);
-		Instantiate(asteroid, new Vector3(num, num2, 0), transform.rotation);
+		int x = Random.Range(-8, 8);
+		int y = Random.Range(-4, 4);
+		Instantiate(asteroid, new Vector3(x, y, 0), transform.rotation);
 	}
 
 	public virtual new void Main()
