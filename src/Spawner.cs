@@ -26,10 +26,10 @@ public class spawner : MonoBehaviour
 		time++;
 		// Spawns every spawnTime times 100 frames; a spawnTime of zero makes this a division by
 		// zero.
-		if ((time % (spawnTime * 100)) == 0) ZombieSpawner();
+		if ((time % (spawnTime * 100)) == 0) SpawnAsteroid();
 	}
 
-	public virtual void ZombieSpawner()
+	public virtual void SpawnAsteroid()
 	{
 		// The upper bound is exclusive for ints, so x runs from -8 to 7 and y from -4 to 3.
 		int x = Random.Range(-8, 8);
