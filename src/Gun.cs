@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Object = UnityEngine.Object;
 
 [Serializable]
 public class gun : MonoBehaviour
@@ -24,8 +23,8 @@ public class gun : MonoBehaviour
 	public virtual void Update()
 	{
 		// The z of 10 sets how far in front of the camera the mouse point is projected.
-		Vector3 vector = Camera.main.ScreenToWorldPoint(Input.mousePosition + Vector3.forward * 10);
-		Vector3 direction = vector - transform.position;
+		Vector3 mousePoint = Camera.main.ScreenToWorldPoint(Input.mousePosition + Vector3.forward * 10);
+		Vector3 direction = mousePoint - transform.position;
 		LineRenderer lineRenderer = (LineRenderer) GetComponent(typeof(LineRenderer));
 		// The far end is the mouse offset scaled by 100000, measured from the world origin rather
 		// than from this object.
