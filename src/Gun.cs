@@ -32,7 +32,7 @@ public class gun : MonoBehaviour
 		lineRenderer.SetPosition(1, new Vector3(transform.position.x, transform.position.y, 0));
 	}
 
-	public virtual new void Main()
+	public virtual void Main()
 	{
 	}
 }

@@ -12,7 +12,7 @@ public class highScoreManager : MonoBehaviour
 	{
 	}
 
-	public virtual new void Main()
+	public virtual void Main()
 	{
 	}
 }

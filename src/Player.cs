@@ -24,7 +24,7 @@ public class player : MonoBehaviour
 		PlayerPrefs.SetInt("Score", 0);
 	}
 
-	public virtual new void Main()
+	public virtual void Main()
 	{
 	}
 }

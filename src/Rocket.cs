@@ -23,7 +23,7 @@ public class rocket : MonoBehaviour
 		transform.Translate(Vector2.up * Time.deltaTime * projectileSpeed);
 	}
 
-	public virtual new void Main()
+	public virtual void Main()
 	{
 	}
 }

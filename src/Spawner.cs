@@ -37,7 +37,7 @@ public class spawner : MonoBehaviour
 		Instantiate(asteroid, new Vector3(x, y, 0), transform.rotation);
 	}
 
-	public virtual new void Main()
+	public virtual void Main()
 	{
 	}
 }

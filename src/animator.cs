@@ -23,7 +23,7 @@ public class animator : MonoBehaviour
 		if (timer == 0) Destroy(gameObject);
 	}
 
-	public virtual new void Main()
+	public virtual void Main()
 	{
 	}
 }

@@ -30,7 +30,7 @@ public class menuScript : MonoBehaviour
 		Application.LoadLevel("menuScene");
 	}
 
-	public virtual new void Main()
+	public virtual void Main()
 	{
 	}
 }
